@@ -1,4 +1,8 @@
 using BE;
+using DataSource;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 
 namespace DAL
 {
@@ -28,8 +32,41 @@ namespace DAL
         }
 
         #region Connection methods
+        private ConnectToHost target;
+
+        // Searches for the host while none is known; a SocketException is a Failure and forgets it.
+        private SendReceiveStatus Send(Command command, int fieldx, int fieldy, string info)
+        {
+            try
+            {
+                if (target == null)
+                {
+                    using (UdpClient udp = new UdpClient(CommunicationData.UDPListenerPort))
+                    {
+                        udp.Client.ReceiveTimeout = 2000;
+                        udp.Send(new byte[0], 0, CommunicationData.UDPMulticastAddress, CommunicationData.UDPSendPort);
+                        IPEndPoint host = null;
+                        udp.Receive(ref host);
+                        target = new ConnectToHost(host.Address.ToString(), CommunicationData.TcpPort);
+                    }
+                }
+                ConnectToHost source = new ConnectToHost(Dns.GetHostName(), CommunicationData.UDPListenerPort);
+                return SendPackage(CreatePackage((byte)command, source, target, (byte)fieldx, (byte)fieldy, info).ToString());
+            }
+            catch (SocketException e)
+            {
+                target = null;
+                return new SendReceiveStatus(Status.Failure, e.Message);
+            }
+        }
+
         private SendReceiveStatus SendPackage(string packageStringSource)
         {
+            using (TcpClient client = new TcpClient(target.Host, target.Port))
+            using (StreamWriter writer = new StreamWriter(client.GetStream()))
+            {
+                writer.WriteLine(packageStringSource);
+            }
             return new SendReceiveStatus(Status.Success, "");
         }
 
@@ -37,7 +74,7 @@ namespace DAL
         {
             ConnectToHost source1 = source0;
             ConnectToHost target1 = target0;
-            Package myPackage = new Package(0, source1, target1, fieldx, fieldy, info);
+            Package myPackage = new Package(command, source1, target1, fieldx, fieldy, info);
             return myPackage;
         }
         #endregion

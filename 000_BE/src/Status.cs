@@ -1,0 +1,8 @@
+namespace BE
+{
+    public enum Status
+    {
+        Success,
+        Failure
+    }
+}
