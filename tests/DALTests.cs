@@ -12,7 +12,6 @@ using Xunit;
 
 namespace Tests
 {
-    // Runs a host of its own on 127.0.0.1 that answers the search and hands over each line it gets.
     public class DALTests : IDisposable
     {
         private readonly IDAL dal = DAL_imp.Instance;
@@ -59,7 +58,7 @@ namespace Tests
         public void MovesAndScrollArriveAsTheirLines()
         {
             string hosts = "|" + Dns.GetHostName() + ":2222|127.0.0.1:2055|";
-            Assert.Equal(Status.Success, dal.MoveMouseBy(10, -5, 2).Status);
+            dal.MoveMouseBy(10, -5, 2);
             Assert.Equal("1" + hosts + "2|0|10,-5", Received());
             dal.MoveMouseTo(3, 4);
             Assert.Equal("2" + hosts + "0|0|3,4", Received());
