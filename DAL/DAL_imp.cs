@@ -70,12 +70,9 @@ namespace DAL
             return new SendReceiveStatus(Status.Success, "");
         }
 
-        private Package CreatePackage(byte command, ConnectToHost source0, ConnectToHost target0, byte fieldx, byte fieldy, string info)
+        private Package CreatePackage(byte command, ConnectToHost source, ConnectToHost target, byte fieldx, byte fieldy, string info)
         {
-            ConnectToHost source1 = source0;
-            ConnectToHost target1 = target0;
-            Package myPackage = new Package(command, source1, target1, fieldx, fieldy, info);
-            return myPackage;
+            return new Package(command, source, target, fieldx, fieldy, info);
         }
         #endregion
     }
